@@ -1,6 +1,5 @@
 namespace ToolBox
 {
-    using Lierda.WPFHelper;
     using Microsoft.Win32;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;

@@ -1,4 +1,3 @@
-using LierdaWPFHelper;
 using System;
 using System.Resources;
 using System.Windows;

@@ -1,11 +1,9 @@
-using Lierda.WPFHelper;
 using Newtonsoft.Json;
 using RestSharp;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Interop;
 using System.Xml.Serialization;
-using ToolBox.Objects;
 using System.Windows.Markup;
 using System.IO.Ports;
 

@@ -1,14 +1,7 @@
 using System.Windows.Controls;
-using ToolBox.NetHelper;
-using ToolBox.SelfConfigTool;
-using ToolBox.MissProject;
 using Newtonsoft.Json;
-using ToolBox.NetStandardJsonHelper;
-using ToolBox.BaiWan;
-using ToolBox.GlobalAttribute;
 using System.Windows;
 using System.Runtime.InteropServices.ComTypes;
-using ToolBox.Shrink;
 using System.Diagnostics.Eventing;
 
 namespace ToolBox.ShrinkTools
@@ -18,6 +11,25 @@ namespace ToolBox.ShrinkTools
     /// </summary>
     public partial class FiveShrinkToolsCon : UserControl
     {
+        /// <summary>
+        /// 秒计时器：btnCopyCode_Click 启动它，一秒后清除“已复制!”提示
+        /// </summary>
+        System.Windows.Threading.DispatcherTimer dispatcherTimer;
+
+        public FiveShrinkToolsCon()
+        {
+            InitializeComponent();
+            dispatcherTimer = new System.Windows.Threading.DispatcherTimer();
+            dispatcherTimer.Interval = System.TimeSpan.FromSeconds(1);
+            dispatcherTimer.Tick += dispatcherTimer_Tick;
+        }
+
+        private void dispatcherTimer_Tick(object sender, System.EventArgs e)
+        {
+            lbMesaage.Content = "";
+            dispatcherTimer.Stop();
+        }
+
         /// <summary>
         /// Ticks all 32 ZHPC pattern boxes. Each position in the name takes one of two letters, so
         /// five positions give 2^5 = 32 combinations, and every one is listed here. Boxes that are

@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace ToolBox.CodeControl
+{
+    /// <summary>
+    /// 黄金分割
+    /// </summary>
+    public class GoldenSectionControl : UserControl
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace ToolBox.CodeControl
+{
+    /// <summary>
+    /// 交集容错
+    /// </summary>
+    public class IntersectionToleranceControl : UserControl
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace ToolBox
+{
+    /// <summary>
+    /// 全局变量
+    /// </summary>
+    public static class GetVarbles
+    {
+        /// <summary>
+        /// 彩种类型，MainWindow 构造时设为 "ssc"
+        /// </summary>
+        public static string ExpectType { get; set; }
+    }
+}

@@ -6,7 +6,7 @@ namespace ToolBox
     public static class GetVarbles
     {
         /// <summary>
-        /// 彩种类型，MainWindow 构造时设为 "ssc"
+        /// MainWindow 构造时设为 "ssc"
         /// </summary>
         public static string ExpectType { get; set; }
     }

@@ -80,8 +80,9 @@ namespace ToolBox
             try
             {
                 // Clearing first keeps one tool open at a time. Switching tools throws away the
-                // previous control and whatever the user had entered in it.
-                if (ToolTabControl != null)
+                // previous control and whatever the user had entered in it. Clicking the tool that
+                // is already open keeps its tab, so the existing-tab branches below can select it.
+                if (ToolTabControl != null && IsExistTabItem(strHeader) == false)
                 {
                     ToolTabControl.Items.Clear();
                 }

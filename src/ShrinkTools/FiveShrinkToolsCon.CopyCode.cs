@@ -24,8 +24,8 @@ namespace ToolBox.ShrinkTools
             {
                 lbMesaage.Content = "已复制!";
             }));
-            // Starting the timer is what later clears the notice; the Tick handler isn't shown
-            // here, so what it resets is set where dispatcherTimer is created.
+            // Starting the timer is what later clears the notice: dispatcherTimer_Tick empties
+            // lbMesaage and stops the timer.
             dispatcherTimer.Start();//秒计时器开始
         }
     }

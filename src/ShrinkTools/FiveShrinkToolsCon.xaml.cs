@@ -7,7 +7,7 @@ using System.Diagnostics.Eventing;
 namespace ToolBox.ShrinkTools
 {
     /// <summary>
-    /// FiveShrinkTools.xaml 的交互逻辑
+    /// FiveShrinkToolsCon.xaml 的交互逻辑
     /// </summary>
     public partial class FiveShrinkToolsCon : UserControl
     {

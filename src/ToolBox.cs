@@ -1,13 +1,5 @@
 namespace ToolBox
 {
-    using Microsoft.Win32;
-    using Newtonsoft.Json;
-    using Newtonsoft.Json.Converters;
-    using RestSharp;
-    using RestSharp.Authenticators;
-    using System.Security.Cryptography;
-    using System.Windows;
-
     #region EnumTypes
 
     /// <summary>

@@ -1,11 +1,5 @@
-using Newtonsoft.Json;
-using RestSharp;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Interop;
-using System.Xml.Serialization;
-using System.Windows.Markup;
-using System.IO.Ports;
 
 namespace ToolBox.ShrinkTools
 {

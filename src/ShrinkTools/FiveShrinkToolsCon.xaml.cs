@@ -1,8 +1,5 @@
 using System.Windows.Controls;
-using Newtonsoft.Json;
 using System.Windows;
-using System.Runtime.InteropServices.ComTypes;
-using System.Diagnostics.Eventing;
 
 namespace ToolBox.ShrinkTools
 {
